@@ -1,0 +1,6 @@
+namespace RVP
+{
+    public class ObjectPool
+    {
+    }
+}
