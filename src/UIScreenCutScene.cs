@@ -27,8 +27,7 @@ public class UIScreenCutScene : UIScreen
 	public void OnCS01_1()
 	{
         // GetInt returns 0 for a missing key, so a part never marked seen counts as unseen and
-        // earns the bonus. This class never writes the key, so the bonus repeats until other code
-        // stores 1.
+        // earns the bonus. The last line marks the part seen, so only the first visit earns it.
         if (PlayerPrefs.GetInt("Hekayat01_P01") != 1)
         {
 			// The bonus comes before the load. LoadScene completes only after this frame, so the
@@ -40,6 +39,7 @@ public class UIScreenCutScene : UIScreen
         {
 			SceneManager.LoadScene ("Loading_CS01_1");
 		}
+		PlayerPrefs.SetInt("Hekayat01_P01", 1);
 	}
 
 	public void OnCS01_2()
@@ -53,6 +53,7 @@ public class UIScreenCutScene : UIScreen
 		{
 			SceneManager.LoadScene ("Loading_CS01_2");
 		}
+		PlayerPrefs.SetInt("Hekayat01_P02", 1);
 	}
 
 	public void OnCS02_1()
@@ -66,6 +67,7 @@ public class UIScreenCutScene : UIScreen
 		{
 			SceneManager.LoadScene ("Loading_CS02_1");
 		}
+		PlayerPrefs.SetInt("Hekayat02_P01", 1);
 	}
 
 	public void OnCS02_2()
@@ -79,6 +81,7 @@ public class UIScreenCutScene : UIScreen
 		{
 			SceneManager.LoadScene ("Loading_CS02_2");
 		}
+		PlayerPrefs.SetInt("Hekayat02_P02", 1);
 	}
 
 	public void OnCS03_1()
@@ -92,6 +95,7 @@ public class UIScreenCutScene : UIScreen
 		{
 			SceneManager.LoadScene ("Loading_CS03_1");
 		}
+		PlayerPrefs.SetInt("Hekayat03_P01", 1);
 	}
 
 	public void OnCS03_2()
@@ -105,6 +109,7 @@ public class UIScreenCutScene : UIScreen
 		{
 			SceneManager.LoadScene ("Loading_CS03_2");
 		}
+		PlayerPrefs.SetInt("Hekayat03_P02", 1);
 	}
 
 	public void OnCS04_1()
@@ -118,6 +123,7 @@ public class UIScreenCutScene : UIScreen
 		{
 			SceneManager.LoadScene ("Loading_CS04_1");
 		}
+		PlayerPrefs.SetInt("Hekayat04_P01", 1);
 	}
 
 	public void OnCS04_2()
@@ -131,5 +137,6 @@ public class UIScreenCutScene : UIScreen
 		{
 			SceneManager.LoadScene ("Loading_CS04_2");
 		}
+		PlayerPrefs.SetInt("Hekayat04_P02", 1);
 	}
 }
