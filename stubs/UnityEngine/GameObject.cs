@@ -8,7 +8,7 @@ namespace UnityEngine
             this.name = name;
         }
 
-        public string name { get; set; }
+        public string name { get; }
 
         /// <summary>
         /// A new GameObject is active, as in Unity.
