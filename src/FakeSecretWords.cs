@@ -31,7 +31,7 @@ public class FakeSecretWords : MonoBehaviour
     /// This is the index into FakeWords03 of the last decoy matched. It keeps that value after the
     /// word changes, so the closing check can tell whether the word still equals that decoy.
     /// </summary>
-    private int num;
+    private int lastMatchedIndex;
     /// <summary>
     /// This and OldSecretMusic are turned on only by Update and turned off only by HideFake, so
     /// they stay up across words and levels until HideFake runs.
@@ -48,7 +48,7 @@ public class FakeSecretWords : MonoBehaviour
         AhromeFake.gameObject.SetActive(false);
         // Until a real match sets this, the first frames' closing check compares the word against
         // entry 0.
-        this.num = 0;
+        this.lastMatchedIndex = 0;
     }
 
     /// <summary>
@@ -71,564 +71,564 @@ public class FakeSecretWords : MonoBehaviour
             // elsewhere in the meantime therefore comes back on the next frame.
             this.AhromeFake.gameObject.SetActive(true);
             // The blocks are not exclusive and all of them run. If two entries for the same level
-            // hold the same text, the later block runs last and num ends at the higher index. Both
-            // entries compare equal in the closing check, so the outcome is the same.
-            this.num = 0;
+            // hold the same text, the later block runs last and lastMatchedIndex ends at the higher
+            // index. Both entries compare equal in the closing check, so the outcome is the same.
+            this.lastMatchedIndex = 0;
         }
         if (this.selectedWordText.text == this.FakeWords03[1].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 1)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 1;
+            this.lastMatchedIndex = 1;
         }
         if (this.selectedWordText.text == this.FakeWords03[2].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 1)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 2;
+            this.lastMatchedIndex = 2;
         }
         if (this.selectedWordText.text == this.FakeWords03[3].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 1)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 3;
+            this.lastMatchedIndex = 3;
         }
         if (this.selectedWordText.text == this.FakeWords03[4].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 1)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 4;
+            this.lastMatchedIndex = 4;
         }
         if (this.selectedWordText.text == this.FakeWords03[5].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 2)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 5;
+            this.lastMatchedIndex = 5;
         }
         if (this.selectedWordText.text == this.FakeWords03[6].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 2)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 6;
+            this.lastMatchedIndex = 6;
         }
         if (this.selectedWordText.text == this.FakeWords03[7].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 2)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 7;
+            this.lastMatchedIndex = 7;
         }
         if (this.selectedWordText.text == this.FakeWords03[8].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 2)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 8;
+            this.lastMatchedIndex = 8;
         }
         if (this.selectedWordText.text == this.FakeWords03[9].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 3)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 9;
+            this.lastMatchedIndex = 9;
         }
         if (this.selectedWordText.text == this.FakeWords03[10].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 3)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 10;
+            this.lastMatchedIndex = 10;
         }
         if (this.selectedWordText.text == this.FakeWords03[11].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 3)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 11;
+            this.lastMatchedIndex = 11;
         }
         if (this.selectedWordText.text == this.FakeWords03[12].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 5)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 12;
+            this.lastMatchedIndex = 12;
         }
         if (this.selectedWordText.text == this.FakeWords03[13].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 5)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 13;
+            this.lastMatchedIndex = 13;
         }
         if (this.selectedWordText.text == this.FakeWords03[14].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 5)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 14;
+            this.lastMatchedIndex = 14;
         }
         if (this.selectedWordText.text == this.FakeWords03[15].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 6)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 15;
+            this.lastMatchedIndex = 15;
         }
         if (this.selectedWordText.text == this.FakeWords03[16].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 7)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 16;
+            this.lastMatchedIndex = 16;
         }
         if (this.selectedWordText.text == this.FakeWords03[17].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 7)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 17;
+            this.lastMatchedIndex = 17;
         }
         if (this.selectedWordText.text == this.FakeWords03[18].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 7)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 18;
+            this.lastMatchedIndex = 18;
         }
         if (this.selectedWordText.text == this.FakeWords03[19].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 7)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 19;
+            this.lastMatchedIndex = 19;
         }
         if (this.selectedWordText.text == this.FakeWords03[20].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 9)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 20;
+            this.lastMatchedIndex = 20;
         }
         if (this.selectedWordText.text == this.FakeWords03[21].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 9)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 21;
+            this.lastMatchedIndex = 21;
         }
         if (this.selectedWordText.text == this.FakeWords03[22].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 9)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 22;
+            this.lastMatchedIndex = 22;
         }
         if (this.selectedWordText.text == this.FakeWords03[23].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 10)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 23;
+            this.lastMatchedIndex = 23;
         }
         if (this.selectedWordText.text == this.FakeWords03[24].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 10)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 24;
+            this.lastMatchedIndex = 24;
         }
         if (this.selectedWordText.text == this.FakeWords03[25].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 10)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 25;
+            this.lastMatchedIndex = 25;
         }
         if (this.selectedWordText.text == this.FakeWords03[26].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 10)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 26;
+            this.lastMatchedIndex = 26;
         }
         if (this.selectedWordText.text == this.FakeWords03[27].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 11)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 27;
+            this.lastMatchedIndex = 27;
         }
         if (this.selectedWordText.text == this.FakeWords03[28].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 11)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 28;
+            this.lastMatchedIndex = 28;
         }
         if (this.selectedWordText.text == this.FakeWords03[29].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 12)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 29;
+            this.lastMatchedIndex = 29;
         }
         if (this.selectedWordText.text == this.FakeWords03[30].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 12)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 30;
+            this.lastMatchedIndex = 30;
         }
         if (this.selectedWordText.text == this.FakeWords03[31].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 12)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 31;
+            this.lastMatchedIndex = 31;
         }
         if (this.selectedWordText.text == this.FakeWords03[32].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 12)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 32;
+            this.lastMatchedIndex = 32;
         }
         if (this.selectedWordText.text == this.FakeWords03[33].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 12)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 33;
+            this.lastMatchedIndex = 33;
         }
         if (this.selectedWordText.text == this.FakeWords03[34].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 12)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 34;
+            this.lastMatchedIndex = 34;
         }
         if (this.selectedWordText.text == this.FakeWords03[35].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 12)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 35;
+            this.lastMatchedIndex = 35;
         }
         if (this.selectedWordText.text == this.FakeWords03[36].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 13)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 36;
+            this.lastMatchedIndex = 36;
         }
         if (this.selectedWordText.text == this.FakeWords03[37].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 13)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 37;
+            this.lastMatchedIndex = 37;
         }
         if (this.selectedWordText.text == this.FakeWords03[38].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 14)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 38;
+            this.lastMatchedIndex = 38;
         }
         if (this.selectedWordText.text == this.FakeWords03[39].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 14)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 39;
+            this.lastMatchedIndex = 39;
         }
         if (this.selectedWordText.text == this.FakeWords03[40].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 14)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 40;
+            this.lastMatchedIndex = 40;
         }
         if (this.selectedWordText.text == this.FakeWords03[41].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 14)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 41;
+            this.lastMatchedIndex = 41;
         }
         if (this.selectedWordText.text == this.FakeWords03[42].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 14)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 42;
+            this.lastMatchedIndex = 42;
         }
         if (this.selectedWordText.text == this.FakeWords03[43].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 15)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 43;
+            this.lastMatchedIndex = 43;
         }
         if (this.selectedWordText.text == this.FakeWords03[44].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 15)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 44;
+            this.lastMatchedIndex = 44;
         }
         if (this.selectedWordText.text == this.FakeWords03[45].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 16)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 45;
+            this.lastMatchedIndex = 45;
         }
         if (this.selectedWordText.text == this.FakeWords03[46].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 16)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 46;
+            this.lastMatchedIndex = 46;
         }
         if (this.selectedWordText.text == this.FakeWords03[47].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 16)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 47;
+            this.lastMatchedIndex = 47;
         }
         if (this.selectedWordText.text == this.FakeWords03[48].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 16)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 48;
+            this.lastMatchedIndex = 48;
         }
         if (this.selectedWordText.text == this.FakeWords03[49].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 16)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 49;
+            this.lastMatchedIndex = 49;
         }
         if (this.selectedWordText.text == this.FakeWords03[50].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 18)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 50;
+            this.lastMatchedIndex = 50;
         }
         if (this.selectedWordText.text == this.FakeWords03[51].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 18)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 51;
+            this.lastMatchedIndex = 51;
         }
         if (this.selectedWordText.text == this.FakeWords03[52].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 18)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 52;
+            this.lastMatchedIndex = 52;
         }
         if (this.selectedWordText.text == this.FakeWords03[53].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 18)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 53;
+            this.lastMatchedIndex = 53;
         }
         if (this.selectedWordText.text == this.FakeWords03[54].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 18)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 54;
+            this.lastMatchedIndex = 54;
         }
         if (this.selectedWordText.text == this.FakeWords03[55].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 18)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 55;
+            this.lastMatchedIndex = 55;
         }
         if (this.selectedWordText.text == this.FakeWords03[56].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 18)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 56;
+            this.lastMatchedIndex = 56;
         }
         if (this.selectedWordText.text == this.FakeWords03[57].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 19)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 57;
+            this.lastMatchedIndex = 57;
         }
         if (this.selectedWordText.text == this.FakeWords03[58].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 19)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 58;
+            this.lastMatchedIndex = 58;
         }
         if (this.selectedWordText.text == this.FakeWords03[59].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 20)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 59;
+            this.lastMatchedIndex = 59;
         }
         if (this.selectedWordText.text == this.FakeWords03[60].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 20)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 60;
+            this.lastMatchedIndex = 60;
         }
         if (this.selectedWordText.text == this.FakeWords03[61].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 20)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 61;
+            this.lastMatchedIndex = 61;
         }
         if (this.selectedWordText.text == this.FakeWords03[62].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 21)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 62;
+            this.lastMatchedIndex = 62;
         }
         if (this.selectedWordText.text == this.FakeWords03[63].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 21)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 63;
+            this.lastMatchedIndex = 63;
         }
         if (this.selectedWordText.text == this.FakeWords03[64].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 21)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 64;
+            this.lastMatchedIndex = 64;
         }
         if (this.selectedWordText.text == this.FakeWords03[65].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 21)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 65;
+            this.lastMatchedIndex = 65;
         }
         if (this.selectedWordText.text == this.FakeWords03[66].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 21)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 66;
+            this.lastMatchedIndex = 66;
         }
         if (this.selectedWordText.text == this.FakeWords03[67].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 22)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 67;
+            this.lastMatchedIndex = 67;
         }
         if (this.selectedWordText.text == this.FakeWords03[68].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 22)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 68;
+            this.lastMatchedIndex = 68;
         }
         if (this.selectedWordText.text == this.FakeWords03[69].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 22)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 69;
+            this.lastMatchedIndex = 69;
         }
         if (this.selectedWordText.text == this.FakeWords03[70].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 22)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 70;
+            this.lastMatchedIndex = 70;
         }
         if (this.selectedWordText.text == this.FakeWords03[71].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 22)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 71;
+            this.lastMatchedIndex = 71;
         }
         if (this.selectedWordText.text == this.FakeWords03[72].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 22)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 72;
+            this.lastMatchedIndex = 72;
         }
         if (this.selectedWordText.text == this.FakeWords03[73].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 23)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 73;
+            this.lastMatchedIndex = 73;
         }
         if (this.selectedWordText.text == this.FakeWords03[74].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 23)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 74;
+            this.lastMatchedIndex = 74;
         }
         if (this.selectedWordText.text == this.FakeWords03[75].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 23)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 75;
+            this.lastMatchedIndex = 75;
         }
         if (this.selectedWordText.text == this.FakeWords03[76].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 23)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 76;
+            this.lastMatchedIndex = 76;
         }
         if (this.selectedWordText.text == this.FakeWords03[77].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 23)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 77;
+            this.lastMatchedIndex = 77;
         }
         if (this.selectedWordText.text == this.FakeWords03[78].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 23)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 78;
+            this.lastMatchedIndex = 78;
         }
         if (this.selectedWordText.text == this.FakeWords03[79].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 24)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 79;
+            this.lastMatchedIndex = 79;
         }
         if (this.selectedWordText.text == this.FakeWords03[80].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 24)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 80;
+            this.lastMatchedIndex = 80;
         }
         if (this.selectedWordText.text == this.FakeWords03[81].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 24)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 81;
+            this.lastMatchedIndex = 81;
         }
         if (this.selectedWordText.text == this.FakeWords03[82].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 24)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 82;
+            this.lastMatchedIndex = 82;
         }
         if (this.selectedWordText.text == this.FakeWords03[83].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 24)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 83;
+            this.lastMatchedIndex = 83;
         }
         if (this.selectedWordText.text == this.FakeWords03[84].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 24)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 84;
+            this.lastMatchedIndex = 84;
         }
         if (this.selectedWordText.text == this.FakeWords03[85].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 25)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 85;
+            this.lastMatchedIndex = 85;
         }
         if (this.selectedWordText.text == this.FakeWords03[86].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 25)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 86;
+            this.lastMatchedIndex = 86;
         }
         if (this.selectedWordText.text == this.FakeWords03[87].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 25)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 87;
+            this.lastMatchedIndex = 87;
         }
         if (this.selectedWordText.text == this.FakeWords03[88].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 25)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 88;
+            this.lastMatchedIndex = 88;
         }
         if (this.selectedWordText.text == this.FakeWords03[89].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 25)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 89;
+            this.lastMatchedIndex = 89;
         }
         if (this.selectedWordText.text == this.FakeWords03[90].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 25)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 90;
+            this.lastMatchedIndex = 90;
         }
         if (this.selectedWordText.text == this.FakeWords03[91].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 26)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 91;
+            this.lastMatchedIndex = 91;
         }
         if (this.selectedWordText.text == this.FakeWords03[92].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 26)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 92;
+            this.lastMatchedIndex = 92;
         }
         if (this.selectedWordText.text == this.FakeWords03[93].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 26)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 93;
+            this.lastMatchedIndex = 93;
         }
         if (this.selectedWordText.text == this.FakeWords03[94].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 27)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 94;
+            this.lastMatchedIndex = 94;
         }
         if (this.selectedWordText.text == this.FakeWords03[95].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 27)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 95;
+            this.lastMatchedIndex = 95;
         }
         if (this.selectedWordText.text == this.FakeWords03[96].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 27)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 96;
+            this.lastMatchedIndex = 96;
         }
         if (this.selectedWordText.text == this.FakeWords03[97].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 27)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 97;
+            this.lastMatchedIndex = 97;
         }
         if (this.selectedWordText.text == this.FakeWords03[98].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 27)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 98;
+            this.lastMatchedIndex = 98;
         }
         if (this.selectedWordText.text == this.FakeWords03[99].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 27)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 99;
+            this.lastMatchedIndex = 99;
         }
         if (this.selectedWordText.text == this.FakeWords03[100].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 28)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 100;
+            this.lastMatchedIndex = 100;
         }
         if (this.selectedWordText.text == this.FakeWords03[101].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 28)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 101;
+            this.lastMatchedIndex = 101;
         }
         if (this.selectedWordText.text == this.FakeWords03[102].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 28)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 102;
+            this.lastMatchedIndex = 102;
         }
         if (this.selectedWordText.text == this.FakeWords03[103].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 29)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 103;
+            this.lastMatchedIndex = 103;
         }
         if (this.selectedWordText.text == this.FakeWords03[104].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 29)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 104;
+            this.lastMatchedIndex = 104;
         }
         if (this.selectedWordText.text == this.FakeWords03[105].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 30)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 105;
+            this.lastMatchedIndex = 105;
         }
         if (this.selectedWordText.text == this.FakeWords03[106].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 30)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 106;
+            this.lastMatchedIndex = 106;
         }
         if (this.selectedWordText.text == this.FakeWords03[107].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 30)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 107;
+            this.lastMatchedIndex = 107;
         }
         if (this.selectedWordText.text == this.FakeWords03[108].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 30)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 108;
+            this.lastMatchedIndex = 108;
         }
         if (this.selectedWordText.text == this.FakeWords03[109].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 30)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 109;
+            this.lastMatchedIndex = 109;
         }
         if (this.selectedWordText.text == this.FakeWords03[110].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 30)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 110;
+            this.lastMatchedIndex = 110;
         }
         if (this.selectedWordText.text == this.FakeWords03[111].text && SingletonComponent<GameManager>.Instance.ActiveCategory == "Level03" && SingletonComponent<GameManager>.Instance.ActiveLevelIndex == 30)
         {
             this.AhromeFake.gameObject.SetActive(true);
-            this.num = 111;
+            this.lastMatchedIndex = 111;
         }
         // This fires only when the word goes straight from a matched decoy to empty between two
         // frames. If the player removes letters one at a time, the first shorter word differs from
@@ -648,17 +648,17 @@ public class FakeSecretWords : MonoBehaviour
         // panel was shown. The panel therefore fires once per clear rather than on every frame the
         // word stays empty. Outside Level03 it keeps comparing against the last matched entry, so
         // a hidden marker stays hidden there.
-        if (this.selectedWordText.text != this.FakeWords03[num].text)
+        if (this.selectedWordText.text != this.FakeWords03[lastMatchedIndex].text)
         {
             this.AhromeFake.gameObject.SetActive(false);
         }
     }
 
     /// <summary>
-    /// This turns off the panel, the music and the marker together, and leaves num as it is.
-    /// Without hiding the marker, a marker still up when the word empties would bring the panel
-    /// straight back on the next Update. If the word still equals a decoy for the current level,
-    /// the next Update turns the marker on again.
+    /// This turns off the panel, the music and the marker together, and leaves lastMatchedIndex as
+    /// it is. Without hiding the marker, a marker still up when the word empties would bring the
+    /// panel straight back on the next Update. If the word still equals a decoy for the current
+    /// level, the next Update turns the marker on again.
     /// </summary>
     public void HideFake()
     {
