@@ -119,8 +119,4 @@ public class CutScenes : MonoBehaviour {
             ObscuredPrefs.DeleteKey("Morad");
         }
     }
-
-    public CutScenes()
-    {
-    }
 }
